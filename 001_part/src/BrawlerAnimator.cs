@@ -1,0 +1,36 @@
+using UnityEngine;
+
+public class BrawlerAnimator : MonoBehaviour {
+
+
+	// Update is called once per frame
+	void Update () {
+
+
+		if(Variable.animacion==1){
+			animation.CrossFade("idle");}
+		
+		else if(Variable.animacion==2){
+			animation.CrossFade("walk");}
+		
+		else if (Variable.animacion == 3) {
+			animation.CrossFade ("run");}
+		
+		else if(Variable.animacion==4){
+			animation.CrossFade("jump");}
+		
+		else if(Variable.animacion==5){
+			animation.CrossFade("punch");}
+
+		else if(Variable.animacion==6){
+			animation.CrossFade("hpunch");}
+	
+
+		else if(Variable.animacion==7){
+			animation.CrossFade("roar");}
+		
+		else if(Variable.animacion==8){
+			animation.CrossFade("death");}
+
+	}
+}

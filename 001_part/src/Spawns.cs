@@ -1,0 +1,51 @@
+using System;
+using UnityEngine;
+using UnityScript.Lang;
+
+[Serializable]
+public class Spawns : MonoBehaviour
+{
+    public float rndNr;
+    public object NoOfZombies;
+    public GameObject Player;
+    public GameObject Zombie;
+    public GameObject[] createThis;
+    public float timer;
+    public float MaxTimer;
+
+    public Spawns()
+    {
+        MaxTimer = 3f;
+    }
+
+    public virtual void Start()
+    {
+    }
+
+    public virtual void Update()
+    {
+        timer += Time.deltaTime;
+        // Fires once timer exceeds MaxTimer, which is 3 s unless the Inspector overrides it.
+        if (!(timer <= MaxTimer))
+        {
+            // Scales Random.value by the prefab count and truncates, so 0.7 × 5 = 3.5 picks index
+            // 3.
+            rndNr = UnityEngine.Random.value * Extensions.get_length(createThis);
+            Zombie = (GameObject) Instantiate(createThis[(int) rndNr], transform.position, transform.rotation);
+            Zombie.tag = "Enemy";
+            timer = 0;
+            Player = GameObject.FindGameObjectWithTag("Player");
+            Vector3 vector2;
+            // Uses the spawner's own height, so LookAt turns the zombie only about the vertical
+            // axis.
+            vector2 = new Vector3(Player.transform.position.x, transform.position.y, Player.transform.position.z);
+            Zombie.transform.LookAt(vector2);
+            vector2 = new Vector3(Player.transform.position.x, transform.position.y, Player.transform.position.z);
+            Zombie.transform.Translate(vector2);
+        }
+    }
+
+    public virtual void Main()
+    {
+    }
+}
