@@ -153,7 +153,7 @@ public class JobTests
         spawner.transform.position = new Vector3(4, 0, 0);
         var spawns = spawner.GetComponent<Spawns>();
         spawns.createThis = new[] { new GameObject("ghoul"), new GameObject("walker") };
-        new GameObject("player") { tag = "Player" };
+        new GameObject("player") { tag = "Player" }.transform.position = new Vector3(0, 0, 4);
 
         Time.deltaTime = 1;
         Scene.Frame(null, spawner);
@@ -164,7 +164,7 @@ public class JobTests
         var enemy = Assert.Single(GameObject.FindGameObjectsWithTag("Enemy"));
         Assert.Contains(enemy.name, new[] { "ghoul(Clone)", "walker(Clone)" });
         Assert.Equal((4f, 0f, 0f), (enemy.transform.position.x, enemy.transform.position.y, enemy.transform.position.z));
-        Assert.Equal(270, enemy.transform.eulerAngles.y, 3);
+        Assert.Equal(315, enemy.transform.eulerAngles.y, 3);
         Assert.Equal(0f, spawns.timer);
     }
 }

@@ -40,8 +40,6 @@ public class Spawns : MonoBehaviour
             // axis.
             vector2 = new Vector3(Player.transform.position.x, transform.position.y, Player.transform.position.z);
             Zombie.transform.LookAt(vector2);
-            vector2 = new Vector3(Player.transform.position.x, transform.position.y, Player.transform.position.z);
-            Zombie.transform.Translate(vector2);
         }
     }
 

@@ -112,9 +112,6 @@ namespace UnityEngine
             float degrees = 180f / MathF.PI;
             rotation = Quaternion.Euler(-MathF.Asin(direction.Y) * degrees, MathF.Atan2(direction.X, direction.Z) * degrees, 0);
         }
-
-        /// <summary>Moves the object by the vector along its own axes.</summary>
-        public void Translate(Vector3 translation) => position = new Vector3(position.value + (rotation * translation).value);
     }
 
     public class Renderer : Component
