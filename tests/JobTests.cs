@@ -14,12 +14,13 @@ public class JobTests
         var golem = new GameObject("golem") { tag = "Golem" };
         golem.AddComponent<Collider>();
         golem.transform.position = new Vector3(0, 0, 10);
-        var log = new StringWriter();
+        var (log, console) = (new StringWriter(), Console.Out);
         Console.SetOut(log);
 
         Scene.Frame(() => Input.touches = new[] { new Touch { phase = TouchPhase.Began, position = new Vector2(100, 100) } }, model);
         Assert.Equal(-1, Application.loadedLevel);
         Scene.Frame(() => { Input.buttonsDown.Add("Fire1"); Input.mousePosition = new Vector3(640, 512, 0); }, model);
+        Console.SetOut(console);
         Assert.Equal(-1, Application.loadedLevel);
         Assert.Equal("Golem", log.ToString().Trim());
         Scene.Frame(() => Input.touches = new[] { new Touch { phase = TouchPhase.Began, position = new Vector2(640, 512) } }, model);
