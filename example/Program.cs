@@ -75,9 +75,10 @@ foreach (var happened in events)
     switch (kind)
     {
         case "model":
-            var placed = new GameObject(what[..what.IndexOf('@')]) { tag = what[..what.IndexOf('@')] };
+            string tag = what[..what.IndexOf('@')];
+            var placed = new GameObject(tag) { tag = tag };
             placed.AddComponent<Collider>();
-            placed.transform.position = Camera.main.ScreenPointToRay(Point(what[(what.IndexOf('@') + 1)..])).GetPoint(10);
+            placed.transform.position = Camera.main.ScreenPointToRay(Point(what[(tag.Length + 1)..])).GetPoint(10);
             break;
         case "click":
             GUI.click = Point(what);
