@@ -23,6 +23,7 @@ public class JobTests
         Console.SetOut(console);
         Assert.Equal(-1, Application.loadedLevel);
         Assert.Equal("Golem", log.ToString().Trim());
+        Scene.FixedSteps = 0; // a frame with no fixed physics step
         Scene.Frame(() => Input.touches = new[] { new Touch { phase = TouchPhase.Began, position = new Vector2(640, 512) } }, model);
         Assert.Equal(4, Application.loadedLevel);
     }

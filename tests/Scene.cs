@@ -8,6 +8,9 @@ using UnityEngine;
 /// <summary>The scene's part for the tests: a new scene with a model, its parts, and frames of input.</summary>
 static class Scene
 {
+    /// <summary>How many fixed physics steps run in a frame; some frames have none.</summary>
+    public static int FixedSteps;
+
     /// <summary>A model at the origin with an Animation, a Renderer, a Camera and the scripts, tagged MainCamera.</summary>
     public static GameObject Model(params Type[] scripts)
     {
@@ -16,6 +19,7 @@ static class Scene
         Screen.height = 1024;
         Application.loadedLevel = -1;
         Time.deltaTime = 0;
+        FixedSteps = 1;
         Variable.animacion = Variable.One = Variable.Two = Variable.Three = Variable.Four = Variable.Five = 1;
         var model = new GameObject("model") { tag = "MainCamera" };
         model.AddComponent<Animation>();
@@ -40,7 +44,7 @@ static class Scene
     public static string[] Shown(Component script) => script.GetType().GetFields()
         .Select(f => f.GetValue(script)).OfType<GameObject>().Where(o => o.renderer.enabled).Select(o => o.name).ToArray();
 
-    /// <summary>One frame: the input, then OnGUI, FixedUpdate and Update on each object.</summary>
+    /// <summary>One frame: the input, then OnGUI, FixedUpdate FixedSteps times and Update on each object.</summary>
     public static void Frame(Action input, params GameObject[] objects)
     {
         Input.axes.Clear();
@@ -48,7 +52,7 @@ static class Scene
         Input.touches = new Touch[0];
         GUI.click = GUI.typedAt = null;
         input?.Invoke();
-        foreach (var message in new[] { "OnGUI", "FixedUpdate", "Update" })
+        foreach (var message in new[] { "OnGUI" }.Concat(Enumerable.Repeat("FixedUpdate", FixedSteps)).Append("Update"))
             foreach (var obj in objects) obj.SendMessage(message);
     }
 

@@ -14,7 +14,7 @@ public class Menu : MonoBehaviour
 
     }
 
-    public virtual void FixedUpdate()
+    public virtual void Update()
     {
 
         // Mouse clicks only log the tag of the object hit; opening a scene happens only on touch.
