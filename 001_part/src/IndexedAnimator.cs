@@ -9,8 +9,7 @@ public string[] anim;
 
 	void Update () {
 		animation.wrapMode=WrapMode.Loop;
-		// The index goes straight into the array, so anim needs an entry at every value a button
-		// can set.
-		animation.CrossFade(anim[Variable.animacion]);
+		// An index with no entry in anim leaves the current clip playing.
+		if (Variable.animacion >= 0 && Variable.animacion < anim.Length) animation.CrossFade(anim[Variable.animacion]);
 	}
 }
