@@ -28,9 +28,8 @@ public class Spawns : MonoBehaviour
         // Fires once timer exceeds MaxTimer, which is 3 s unless the Inspector overrides it.
         if (!(timer <= MaxTimer))
         {
-            // Scales Random.value by the prefab count and truncates, so 0.7 × 5 = 3.5 picks index
-            // 3.
-            rndNr = UnityEngine.Random.value * Extensions.get_length(createThis);
+            // Picks a whole index from 0 to the prefab count less one.
+            rndNr = UnityEngine.Random.Range(0, Extensions.get_length(createThis));
             Zombie = (GameObject) Instantiate(createThis[(int) rndNr], transform.position, transform.rotation);
             Zombie.tag = "Enemy";
             timer = 0;

@@ -122,7 +122,7 @@ namespace UnityEngine
     {
         static readonly System.Random random = new System.Random();
 
-        /// <summary>Evenly in [0, 1).</summary>
-        public static float value => random.NextSingle();
+        /// <summary>A whole number from min to max less one.</summary>
+        public static int Range(int min, int max) => random.Next(min, max);
     }
 }
