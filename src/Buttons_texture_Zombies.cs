@@ -12,7 +12,7 @@ public class Buttons_texture_Zombies : MonoBehaviour
     public virtual void OnGUI()
     {
      
-        if (GUI.Button(new Rect(Convert.ToSingle(Screen.width - 200), 450f, 160f, 58f), "Type 1"))
+        if (GUI.Button(new Rect(Screen.width - 200, 450f, 160f, 58f), "Type 1"))
         {
             // All five Variable fields are set to one number so each part uses the same type.
             Variable.One = 1;
@@ -21,7 +21,7 @@ public class Buttons_texture_Zombies : MonoBehaviour
             Variable.Four = 1;
             Variable.Five = 1;
         }
-        else if (GUI.Button(new Rect(Convert.ToSingle(Screen.width - 200), 510f, 160f, 58f), "Type 2"))
+        else if (GUI.Button(new Rect(Screen.width - 200, 510f, 160f, 58f), "Type 2"))
         {
             Variable.One = 2;
             Variable.Two = 2;
@@ -29,7 +29,7 @@ public class Buttons_texture_Zombies : MonoBehaviour
             Variable.Four = 2;
             Variable.Five = 2;
         }
-        else if (GUI.Button(new Rect(Convert.ToSingle(Screen.width - 200), 560f, 160f, 58f), "Type 3"))
+        else if (GUI.Button(new Rect(Screen.width - 200, 560f, 160f, 58f), "Type 3"))
         {
             Variable.One = 3;
             Variable.Two = 3;

@@ -32,7 +32,7 @@ public class FourStateAnimationMenu : MonoBehaviour
             Variable.animacion = 4;
         }
         // Loads build index 0, the menu scene.
-        if (GUI.Button(new Rect(Convert.ToSingle(Screen.width - 200), 40f, 160f, 58f), "Menu"))
+        if (GUI.Button(new Rect(Screen.width - 200, 40f, 160f, 58f), "Menu"))
         {
             Application.LoadLevel(0);
         }

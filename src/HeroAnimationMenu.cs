@@ -114,7 +114,7 @@ public class HeroAnimationMenu : MonoBehaviour
         }
         // Anchored 200 pixels from the right edge, so the button follows the screen width on any
         // resolution.
-        if (GUI.Button(new Rect(Convert.ToSingle(Screen.width - 200), 40f, 160f, 58f), "Menu"))
+        if (GUI.Button(new Rect(Screen.width - 200, 40f, 160f, 58f), "Menu"))
         {
             // Scene index 0 in the build settings is the menu scene.
             Application.LoadLevel(0);

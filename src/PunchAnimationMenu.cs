@@ -48,7 +48,7 @@ public class PunchAnimationMenu : MonoBehaviour
             Variable.animacion = 8;
         }
         // Returns to the menu at build index 0.
-        if (GUI.Button(new Rect(Convert.ToSingle(Screen.width - 200), 40f, 160f, 58f), "Menu"))
+        if (GUI.Button(new Rect(Screen.width - 200, 40f, 160f, 58f), "Menu"))
         {
             Application.LoadLevel(0);
         }

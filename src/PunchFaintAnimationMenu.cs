@@ -52,7 +52,7 @@ public class PunchFaintAnimationMenu : MonoBehaviour
             Variable.animacion = 9;
         }
         // Returns to the menu at build index 0.
-        if (GUI.Button(new Rect(Convert.ToSingle(Screen.width - 200), 40f, 160f, 58f), "Menu"))
+        if (GUI.Button(new Rect(Screen.width - 200, 40f, 160f, 58f), "Menu"))
         {
             Application.LoadLevel(0);
         }

@@ -16,7 +16,7 @@ public class Skins_Zombies : MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        if (GUI.Button(new Rect((float) (Screen.width - 200), (float) 100, (float) 160, (float) 58), "One"))
+        if (GUI.Button(new Rect(Screen.width - 200, 100f, 160f, 58f), "One"))
         {
             // Each button shows its model and hides the other four, so one renderer is on after
             // any click. The objects themselves stay active.
@@ -26,7 +26,7 @@ public class Skins_Zombies : MonoBehaviour
             four.renderer.enabled = false;
             five.renderer.enabled = false;
         }
-        if (GUI.Button(new Rect((float) (Screen.width - 200), (float) 160, (float) 160, (float) 58), "Two"))
+        if (GUI.Button(new Rect(Screen.width - 200, 160f, 160f, 58f), "Two"))
         {
             one.renderer.enabled = false;
             two.renderer.enabled = true;
@@ -34,7 +34,7 @@ public class Skins_Zombies : MonoBehaviour
             four.renderer.enabled = false;
             five.renderer.enabled = false;
         }
-        if (GUI.Button(new Rect((float) (Screen.width - 200), (float) 220, (float) 160, (float) 58), "Three"))
+        if (GUI.Button(new Rect(Screen.width - 200, 220f, 160f, 58f), "Three"))
         {
             one.renderer.enabled = false;
             two.renderer.enabled = false;
@@ -42,7 +42,7 @@ public class Skins_Zombies : MonoBehaviour
             four.renderer.enabled = false;
             five.renderer.enabled = false;
         }
-        if (GUI.Button(new Rect((float) (Screen.width - 200), (float) 280, (float) 160, (float) 58), "Four"))
+        if (GUI.Button(new Rect(Screen.width - 200, 280f, 160f, 58f), "Four"))
         {
             one.renderer.enabled = false;
             two.renderer.enabled = false;
@@ -50,7 +50,7 @@ public class Skins_Zombies : MonoBehaviour
             four.renderer.enabled = true;
             five.renderer.enabled = false;
         }
-        if (GUI.Button(new Rect((float) (Screen.width - 200), (float) 340, (float) 160, (float) 58), "Five"))
+        if (GUI.Button(new Rect(Screen.width - 200, 340f, 160f, 58f), "Five"))
         {
             one.renderer.enabled = false;
             two.renderer.enabled = false;
