@@ -20,12 +20,11 @@ public class Menu : MonoBehaviour
         // Mouse clicks only log the tag of the object hit; opening a scene happens only on touch.
         if (Input.GetButtonDown("Fire1"))
         {
-            Ray ray = new Ray();
-            RaycastHit hit = new RaycastHit();
-            ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+            Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
+            RaycastHit hit;
             if (Physics.Raycast(ray, out hit))
             {
-                Debug.Log(hit.transform.tag.ToString());
+                Debug.Log(hit.transform.tag);
 
             }
 
@@ -37,7 +36,7 @@ public class Menu : MonoBehaviour
             if (Input.GetTouch(i).phase == TouchPhase.Began)
             {
                 //Raycast
-                RaycastHit hit = new RaycastHit();
+                RaycastHit hit;
                 Ray ray = Camera.main.ScreenPointToRay(Input.GetTouch(i).position);
                 // Only objects with colliders are hit; a model without one cannot be tapped.
                 if (Physics.Raycast(ray, out hit))
