@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityScript.Lang;
 
 [Serializable]
 public class Spawns : MonoBehaviour
@@ -29,7 +28,7 @@ public class Spawns : MonoBehaviour
         if (!(timer <= MaxTimer))
         {
             // Picks a whole index from 0 to the prefab count less one.
-            rndNr = UnityEngine.Random.Range(0, Extensions.get_length(createThis));
+            rndNr = UnityEngine.Random.Range(0, createThis.Length);
             Zombie = (GameObject) Instantiate(createThis[(int) rndNr], transform.position, transform.rotation);
             Zombie.tag = "Enemy";
             timer = 0;

@@ -89,11 +89,3 @@ namespace UnityEngine
         public static float deltaTime;
     }
 }
-
-namespace UnityScript.Lang
-{
-    public static class Extensions
-    {
-        public static int get_length(Array array) => array.Length;
-    }
-}
