@@ -25,7 +25,7 @@ public class Spawns : MonoBehaviour
     {
         timer += Time.deltaTime;
         // Fires once timer exceeds MaxTimer, which is 3 s unless the Inspector overrides it.
-        if (!(timer <= MaxTimer))
+        if (timer > MaxTimer)
         {
             // Picks a whole index from 0 to the prefab count less one.
             rndNr = UnityEngine.Random.Range(0, createThis.Length);
@@ -33,11 +33,9 @@ public class Spawns : MonoBehaviour
             Zombie.tag = "Enemy";
             timer = 0;
             Player = GameObject.FindGameObjectWithTag("Player");
-            Vector3 vector2;
             // Uses the spawner's own height, so LookAt turns the zombie only about the vertical
             // axis.
-            vector2 = new Vector3(Player.transform.position.x, transform.position.y, Player.transform.position.z);
-            Zombie.transform.LookAt(vector2);
+            Zombie.transform.LookAt(new Vector3(Player.transform.position.x, transform.position.y, Player.transform.position.z));
         }
     }
 
